@@ -39,7 +39,7 @@ namespace WindowsFormsApplication1
                         // Scales the clamped offset to 0..6, giving one whole step per colour
                         // band. With the defaults (min 0, max 100, deg 25), temp is 1.5: band 1 at
                         // half way, so g = 127 and b = 255.
-                        double temp = deg2 * 6 / (double)maxmin;//パレットの6個に対応
+                        double temp = deg2 * 6 / maxmin;//パレットの6個に対応
                         // Only the fractional part drives the ramp inside a band, so each channel
                         // rises or falls from 0 to 255 across one sixth of the range.
                         deg3 = temp - (int)temp;//小数点のみ取り出し
